@@ -1,10 +1,6 @@
 using System;
 
 
-using System.Linq;
-
-
-using NHAWK;
 
 
 
